@@ -20,8 +20,6 @@ public class HeadRotate2 : MonoBehaviour {
    // Update is called once per frame
    void Update () 
    {
-	   // Rotate adds to the current rotation, so attitude components accumulate every frame.
-	   player.transform.Rotate(0,Input.gyro.attitude.y,Input.gyro.attitude.z);
-	   player.transform.Rotate(Input.gyro.attitude.x, 0, 0);
+	   player.transform.rotation = Input.gyro.attitude;
    }
 }

@@ -10,18 +10,19 @@ namespace UnityEngine {
 		public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
 		public static Vector3 operator *(Vector3 a, float f) => new(a.x * f, a.y * f, a.z * f);
 	}
+	public record struct Quaternion(float x, float y, float z, float w);
 	public class WaitForSeconds(float seconds) { public float seconds = seconds; }
 	public class GUIText { public string text; }
 	public class GameObject { public Transform transform = new(); }
-	public class Gyroscope { public bool enabled; public Vector3 attitude; }
+	public class Gyroscope { public bool enabled; public Quaternion attitude; }
 	public class Input { public static Gyroscope gyro = new(); public static string inputString; }
 	public class Time { public static float deltaTime; }
 	public class Random { public static float value => System.Random.Shared.NextSingle(); }
 	public class Application { public static int loadedLevel = -1; public static void LoadLevel(int level) { loadedLevel = level; } }
 	public class Transform {
 		public Vector3 position, eulerAngles;
+		public Quaternion rotation;
 		public void Translate(Vector3 v) { position += v; }
-		public void Rotate(float x, float y, float z) { eulerAngles += new Vector3(x, y, z); }
 	}
 	public class MonoBehaviour {
 		public Transform transform = new();
